@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class CubeMovement : MonoBehaviour
 {
+    public float speed;
+    public Transform valsavik;
+
     /// <summary>
     /// Default speed is five units per second.
     /// </summary>
