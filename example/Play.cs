@@ -2,12 +2,12 @@
 using System;
 using UnityEngine;
 
-var cube = new CubeMovement { valsavik = new() };
+var cube = new CubeMovement();
 cube.SendMessage("Start");
 Time.deltaTime = 0.1f;
 while (Console.ReadLine() is { } line)
 {
     Input.held = line.ToUpper();
     cube.SendMessage("Update");
-    Console.WriteLine(cube.valsavik.position);
+    Console.WriteLine(cube.transform.position);
 }

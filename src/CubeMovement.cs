@@ -3,7 +3,6 @@ using UnityEngine;
 public partial class CubeMovement : MonoBehaviour
 {
     public float speed;
-    public Transform valsavik;
 
     /// <summary>
     /// Default speed is five units per second.
@@ -28,19 +27,19 @@ public partial class CubeMovement : MonoBehaviour
         {
             // Multiplying by frame time turns speed into units per second, whatever the frame
             // rate.
-            valsavik.Translate(-valsavik.right * speed * Time.deltaTime); // Movimiento hacia la izquierda en el eje X local
+            transform.Translate(-transform.right * speed * Time.deltaTime); // Movimiento hacia la izquierda en el eje X local
         }
         if (Input.GetKey(KeyCode.D))
         {
-            valsavik.Translate(valsavik.right * speed * Time.deltaTime); // Movimiento hacia la derecha en el eje X local
+            transform.Translate(transform.right * speed * Time.deltaTime); // Movimiento hacia la derecha en el eje X local
         }
         if (Input.GetKey(KeyCode.W))
         {
-            valsavik.Translate(valsavik.forward * speed * Time.deltaTime); // Movimiento hacia adelante en el eje Z local
+            transform.Translate(transform.forward * speed * Time.deltaTime); // Movimiento hacia adelante en el eje Z local
         }
         if (Input.GetKey(KeyCode.S))
         {
-            valsavik.Translate(-valsavik.forward * speed * Time.deltaTime); // Movimiento hacia atrás en el eje Z local
+            transform.Translate(-transform.forward * speed * Time.deltaTime); // Movimiento hacia atrás en el eje Z local
         }
     }
 }

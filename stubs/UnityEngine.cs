@@ -31,6 +31,8 @@ public class Transform
 
 public class MonoBehaviour
 {
+    public Transform transform { get; } = new();
+
     // Calls the script's own method, as the engine calls Start and Update.
     public void SendMessage(string methodName) =>
         GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
