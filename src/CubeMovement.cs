@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CubeMovement : MonoBehaviour
+public class CubeMovement : MonoBehaviour
 {
     public float speed;
 
